@@ -1,8 +1,8 @@
 [System.Serializable]
 public class OrbitScript : UnityEngine.MonoBehaviour
 {
-	public static float speedFactor = (float)1;
-	public float selfScaleFactor = (float)10;
+	public static float speedFactor = 1f;
+	public float selfScaleFactor = 10f;
 	public UnityEngine.Transform selfOrbit;
 	public UnityEngine.Vector3 selfPos;
 	public float orbitAngle;
