@@ -45,15 +45,15 @@ public class OrbitScript : UnityEngine.MonoBehaviour
 		{
 			OrbitScript.speedFactor = OrbitScript.speedFactor - 0.5f;
 		}
-		if (!(OrbitScript.speedFactor < 50f))
+		if (OrbitScript.speedFactor >= 50f)
 		{
 			OrbitScript.speedFactor = 50f;
 		}
-		else if (!(OrbitScript.speedFactor > 0.1f))
+		else if (OrbitScript.speedFactor <= 0.1f)
 		{
 			OrbitScript.speedFactor = 0.1f;
 		}
-		if (!(this.orbitAngle <= 360))
+		if (this.orbitAngle > 360)
 		{
 			this.orbitAngle = 0;
 		}
