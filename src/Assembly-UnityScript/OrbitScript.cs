@@ -18,20 +18,15 @@ public class OrbitScript : UnityEngine.MonoBehaviour
 		{
 			UnityEngine.Vector3 localScale = this.selfOrbit.transform.localScale;
 			localScale.x = this.selfScaleFactor;
+			localScale.y = this.selfScaleFactor;
+			localScale.z = this.selfScaleFactor;
 			this.selfOrbit.transform.localScale = localScale;
-			UnityEngine.Vector3 localScale0 = this.selfOrbit.transform.localScale;
-			localScale0.y = this.selfScaleFactor;
-			this.selfOrbit.transform.localScale = localScale0;
-			UnityEngine.Vector3 localScale1 = this.selfOrbit.transform.localScale;
-			localScale1.z = this.selfScaleFactor;
-			this.selfOrbit.transform.localScale = localScale1;
 		}
 		for (int i = 0; i < this.boundOrbits.Length; i = checked(i + 1))
 		{
 			this.boundOrbits[i].transform.localScale = this.selfOrbit.transform.localScale * this.boundRelativeScale[i];
-			float x = this.selfOrbit.transform.position.x + this.boundDistance[i] * 2 * this.selfScaleFactor * 0.1f;
 			UnityEngine.Vector3 position = this.boundOrbits[i].transform.position;
-			position.x = x;
+			position.x = this.selfOrbit.transform.position.x + this.boundDistance[i] * 2 * this.selfScaleFactor * 0.1f;
 			this.boundOrbits[i].transform.position = position;
 		}
 	}
